@@ -15,7 +15,7 @@ public class Cameractr : MonoBehaviour {
 	{
 		// Ratio is height over width, so a portrait 1080x1920 screen gives 1.78; a landscape
 		// screen gives values below 1 and matches no listed ratio.
-		float aspect = (float)Screen.height/(float)Screen.width;
+		float aspect = (float)Screen.height/Screen.width;
 		// Rounding to two places lets the exact float comparisons below match, e.g. 1.7777 becomes
 		// 1.78.
 		aspect = (float)System.Math.Round (aspect,2);
